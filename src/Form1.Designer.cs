@@ -55,6 +55,7 @@ namespace PokemonBattleDiary
             this.pictureBox_You = new System.Windows.Forms.PictureBox();
             this.label1 = new System.Windows.Forms.Label();
             this.button_CapImag = new System.Windows.Forms.Button();
+            this.button_GetFrameArea = new System.Windows.Forms.Button();
             this.pictureBox_Opp = new System.Windows.Forms.PictureBox();
             this.pictureBox_YouStateDammy = new System.Windows.Forms.PictureBox();
             this.tabPage2 = new System.Windows.Forms.TabPage();
@@ -145,6 +146,7 @@ namespace PokemonBattleDiary
             this.tabPage1.Controls.Add(this.pictureBox_You);
             this.tabPage1.Controls.Add(this.label1);
             this.tabPage1.Controls.Add(this.button_CapImag);
+            this.tabPage1.Controls.Add(this.button_GetFrameArea);
             this.tabPage1.Controls.Add(this.pictureBox_Opp);
             this.tabPage1.Controls.Add(this.button_DispFrame);
             this.tabPage1.Controls.Add(this.pictureBox_YouStateDammy);
@@ -533,6 +535,16 @@ namespace PokemonBattleDiary
             this.button_CapImag.UseVisualStyleBackColor = true;
             this.button_CapImag.Click += new System.EventHandler(this.button_CapImag_Click);
             // 
+            // button_GetFrameArea
+            // 
+            this.button_GetFrameArea.Location = new System.Drawing.Point(665, 135);
+            this.button_GetFrameArea.Name = "button_GetFrameArea";
+            this.button_GetFrameArea.Size = new System.Drawing.Size(110, 23);
+            this.button_GetFrameArea.TabIndex = 44;
+            this.button_GetFrameArea.Text = "フレーム範囲";
+            this.button_GetFrameArea.UseVisualStyleBackColor = true;
+            this.button_GetFrameArea.Click += new System.EventHandler(this.button_GetFrameArea_Click);
+            // 
             // pictureBox_Opp
             // 
             this.pictureBox_Opp.BackColor = System.Drawing.Color.White;
@@ -651,6 +663,7 @@ namespace PokemonBattleDiary
         private System.Windows.Forms.PictureBox pictureBox_Opp;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.Button button_CapImag;
+        private System.Windows.Forms.Button button_GetFrameArea;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.PictureBox pictureBox_You;
         private System.Windows.Forms.Label label2;

@@ -423,7 +423,10 @@ namespace PokemonBattleDiary
             //[新しいフォルダを作成する]ボタンを利用可能にする
             bt.ShowNewFolderButton = true;
             //ダイアログを表示する
-            bt.ShowDialog();
+            if (bt.ShowDialog() == DialogResult.OK)
+            {
+                SavePath = bt.SelectedPath;
+            }
         }
 
         private void button_Clear_Click(object sender, EventArgs e)
