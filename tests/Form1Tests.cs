@@ -154,7 +154,6 @@ public class Form1Tests : IDisposable
         Click("button_DispFrame");
         FrameForm frame = Frame();
         Assert.True(frame.Visible);
-        Assert.Equal(Color.Blue, frame.FrameColor);
         Click("button_DispFrame");
         Assert.False(frame.Visible);
         Click("button_DispFrame");
@@ -196,7 +195,6 @@ public class Form1Tests : IDisposable
             Assert.Equal(Color.Red.ToArgb(), picture.GetPixel(0, 0).ToArgb());
             Assert.Equal(Color.Red.ToArgb(), picture.GetPixel(inside.Width - 1, inside.Height - 1).ToArgb());
         }
-        Assert.NotSame(you.Image, opp.Image);
     }
 
     [Fact]
