@@ -92,18 +92,18 @@ public class Form1Tests : IDisposable
         return text;
     }
 
-    static int LogLines()
+    static string[] LogLines()
     {
-        return File.Exists(Log) ? File.ReadAllLines(Log, Encoding.GetEncoding("Shift_JIS")).Length : 0;
+        return File.Exists(Log) ? File.ReadAllLines(Log, Encoding.GetEncoding("Shift_JIS")) : new string[0];
     }
 
     // Clicks Save and returns the fields of the line it appended.
     string[] Save()
     {
-        int before = LogLines();
+        int before = LogLines().Length;
         string message = MessageOf(() => Click("button_Save"));
         Assert.Null(message);
-        string[] lines = File.ReadAllLines(Log, Encoding.GetEncoding("Shift_JIS"));
+        string[] lines = LogLines();
         Assert.Equal(before + 1, lines.Length);
         return lines.Last().Split(',');
     }
@@ -111,10 +111,10 @@ public class Form1Tests : IDisposable
     // Save refused: the given message and nothing written.
     void SaveRefused(string message)
     {
-        int before = LogLines();
+        int before = LogLines().Length;
         int pictures = Directory.GetFiles("Save", "*.png").Length;
         Assert.Equal(message, MessageOf(() => Click("button_Save")));
-        Assert.Equal(before, LogLines());
+        Assert.Equal(before, LogLines().Length);
         Assert.Equal(pictures, Directory.GetFiles("Save", "*.png").Length);
     }
 
