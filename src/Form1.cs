@@ -113,15 +113,19 @@ namespace PokemonBattleDiary
             if (listBox_SelectPT.SelectedIndex == 0)
             {
                 this.pictureBox_You.SizeMode = PictureBoxSizeMode.StretchImage;
+                Image oldImage = pictureBox_You.Image;
                 pictureBox_You.Image = frame.GetCaptureImage(frame.SelectedWindow);
+                oldImage?.Dispose();
             }
             else
             {
                 this.pictureBox_Opp.SizeMode = PictureBoxSizeMode.StretchImage;
                 // The opponent capture is kept in a field as well as shown. Save writes the image
                 // held by pictureBox_Opp.
+                Image oldImage = pictureBox_Opp.Image;
                 Image_OpptPT  = frame.GetCaptureImage(frame.SelectedWindow);
                 pictureBox_Opp.Image = Image_OpptPT;
+                oldImage?.Dispose();
             }
            
         }
@@ -475,9 +479,9 @@ namespace PokemonBattleDiary
         }
 
         /// <summary>
-        /// Checks the selections in order (result, opponent leads, own leads), then saves the
-        /// opponent image and appends one CSV line. Any failed check returns early with nothing
-        /// written.
+        /// Checks the selections in order (result, opponent leads, own leads, opponent image), then
+        /// saves the opponent image and appends one CSV line. Any failed check returns early with
+        /// nothing written.
         /// </summary>
         private void button_Save_Click(object sender, EventArgs e)
         {
@@ -555,6 +559,12 @@ namespace PokemonBattleDiary
                     MessageBox.Show("自分PTの初手選出チェックボックスの入力が不正です\n※対戦記録は保存されていません！");
                     return;
                 }
+            }
+
+            if (pictureBox_Opp.Image == null)
+            {
+                MessageBox.Show("相手PTの画像を取得してください\n※対戦記録は保存されていません！");
+                return;
             }
 
             //ファイル

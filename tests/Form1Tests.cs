@@ -75,9 +75,14 @@ public class Form1Tests : IDisposable
             }
         };
         timer.Start();
-        action();
-        timer.Stop();
-        timer.Dispose();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
     }
 
     // The text of the message box that the action shows, or null when it shows none.
@@ -224,9 +229,8 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void SaveRefusesWithoutResultOrWithLeadsThatDoNotFitTheMode()
+    public void SaveRefusesWithoutResultOrOpponentPictureOrWithLeadsThatDoNotFitTheMode()
     {
-        CaptureOpponent();
         Choose("listBox_BattleMode", 0);
         Check("checkBox_OppStartSeleState1", "checkBox_YouStartSeleState1");
         SaveRefused("対戦結果を選択してください\n※対戦記録は保存されていません！");
@@ -239,6 +243,8 @@ public class Form1Tests : IDisposable
         Check("checkBox_YouStartSeleState2");
         Choose("listBox_BattleMode", 2);
         SaveRefused("相手PTの初手選出チェックボックスの入力が不正です\n※対戦記録は保存されていません！");
+        Choose("listBox_BattleMode", 1);
+        SaveRefused("相手PTの画像を取得してください\n※対戦記録は保存されていません！");
     }
 
     [Fact]
