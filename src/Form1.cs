@@ -24,7 +24,7 @@ namespace PokemonBattleDiary
         /// </summary>
         int[] OppStateFlag = new int[6];
         int[] YouStateFlag = new int[6];
-        Image Image_OpptPT;
+        Image Image_OppPT;
         Image Image_YouPT;
         /// <summary>
         /// These hold 1 for a slot marked as lead and 0 otherwise. They are rebuilt from the
@@ -123,8 +123,8 @@ namespace PokemonBattleDiary
                 // The opponent capture is kept in a field as well as shown. Save writes the image
                 // held by pictureBox_Opp.
                 Image oldImage = pictureBox_Opp.Image;
-                Image_OpptPT  = frame.GetCaptureImage(frame.SelectedWindow);
-                pictureBox_Opp.Image = Image_OpptPT;
+                Image_OppPT  = frame.GetCaptureImage(frame.SelectedWindow);
+                pictureBox_Opp.Image = Image_OppPT;
                 oldImage?.Dispose();
             }
            
@@ -418,18 +418,18 @@ namespace PokemonBattleDiary
             Console.Read();
             //フォルダを指定する
             //表示するメッセージを設定
-            var bt = new FolderBrowserDialog();
-            bt.Description = "フォルダを指定してください。";
+            var folderDialog = new FolderBrowserDialog();
+            folderDialog.Description = "フォルダを指定してください。";
             //ルートフォルダの設定
-            bt.RootFolder = System.Environment.SpecialFolder.Desktop;
+            folderDialog.RootFolder = System.Environment.SpecialFolder.Desktop;
             // The dialog opens at the folder currently loaded from the path file.
-            bt.SelectedPath = SavePath;
+            folderDialog.SelectedPath = SavePath;
             //[新しいフォルダを作成する]ボタンを利用可能にする
-            bt.ShowNewFolderButton = true;
+            folderDialog.ShowNewFolderButton = true;
             //ダイアログを表示する
-            if (bt.ShowDialog() == DialogResult.OK)
+            if (folderDialog.ShowDialog() == DialogResult.OK)
             {
-                SavePath = bt.SelectedPath;
+                SavePath = folderDialog.SelectedPath;
             }
         }
 
